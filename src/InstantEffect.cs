@@ -1,0 +1,4 @@
+namespace Timberborn.Effects
+{
+  internal record InstantEffect(string NeedId, float Points, int Count);
+}
